@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.SmsManagement.Enums
+{
+    public enum SmsSendState
+    {
+        Success,
+        Failed
+    }
+}
